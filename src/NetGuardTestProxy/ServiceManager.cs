@@ -47,7 +47,7 @@ namespace NetGuardTestProxy
 
         private static string GetDeviceLogin(ProgramInfo programInfo)
         {
-            var userName = programInfo.UserTypeAsEnum == ProgramInfo.UserTypeEnum.cLocal ? Environment.UserName : programInfo.UserName;
+            var userName = programInfo.UserTypeAsEnum == ProgramInfo.UserTypeEnum.CurrentUser ? Environment.UserName : programInfo.UserName;
             var domain = "";
             try
             {

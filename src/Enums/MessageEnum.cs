@@ -1,0 +1,42 @@
+namespace NetGuardTestProxy.Enums
+{
+    public enum MessageEnum
+    {
+        cNoLicenseInfo,
+        cLicenseInactive,
+        cBadLicenseKeyOrProduct,
+        cValidationError,
+        cCannotExtendSession,
+        cMissingLicense,
+        cLicenseForAnotherApplication,
+        cRegisterSuccessful,
+        cRegisterError,
+        cDeregisterSuccessful,
+        cNoLicenseForDeregister,
+        cLicenseAccessBusy,
+        cLoginError,
+        cSessionExtendSuccessful,
+        cLoginSuccessful,
+        cSessionLimitHit,
+        cLogoutSuccessful,
+        cLogutError,
+        cNoSessionForLogout,
+        cTimeDifferenceTooBig,
+        cMissingKeyFile,
+        cMissingKeyFileDelphi,
+        cNone,
+        cNoResponse,
+        cNoSessionEntry,
+        cOfflineWork,
+        cError,
+        cGetSessionsError,
+        cGetLicensesError,
+        cStatisticsError,
+        cKillSessionError,
+        cArgumentError,
+        cRedirectError,
+        cRedirectNoResponse,
+        cDirectoryinaccessible,
+        cCustomMessage
+    }
+}

@@ -1,0 +1,10 @@
+using NetGuardTestProxy.Models;
+
+namespace NetGuardTestProxy.Enums
+{
+    public enum OutcomeEnum
+    {
+        cOk = NetResult.resultPositive,
+        cError = NetResult.resultError
+    }
+}

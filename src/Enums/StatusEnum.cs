@@ -1,0 +1,12 @@
+namespace NetGuardTestProxy.Enums
+{
+    public enum StatusEnum
+    {
+        OK,
+        PING,
+        REGISTERED,
+        COMPLETED,
+        MISSING_LICENSE,
+        NO_RESPONSE
+    }
+}
