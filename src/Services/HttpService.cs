@@ -37,12 +37,11 @@ namespace NetGuardTestProxy.Services
         internal static async Task<T> Post<T>(string action, string requestJson, int timeout) where T : ApiResult
         {
             var handler = new HttpClientHandler();
-            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12; // enable security portocol
+            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12; // enable security protocol
 
             if (!string.IsNullOrEmpty(proxyAdres) && !string.IsNullOrEmpty(proxyPort))
             {
-                var myProxy = new WebProxy("http://" + proxyAdres + ":" + proxyPort);
-                handler.Proxy = myProxy;
+                handler.Proxy = new WebProxy("http://" + proxyAdres + ":" + proxyPort);
             }
 
             var client = new HttpClient(handler);
